@@ -13,8 +13,7 @@ namespace RunningStringOnly5
         /// </summary>
         public double GetTBTextWidth(TextBox MyTextBox, System.Windows.Window win)
         {
-            // Scale times 96 gives pixels per DIP; at 150% scaling this is 1.5 * 96 = 144.
-            double pixelsPerDip = VisualTreeHelper.GetDpi(win).DpiScaleX * 96;
+            double pixelsPerDip = VisualTreeHelper.GetDpi(win).PixelsPerDip;
             FormattedText ft = new FormattedText(MyTextBox.Text,
                                              System.Globalization.CultureInfo.GetCultureInfo("en-us"),
                                              FlowDirection.LeftToRight,
@@ -37,7 +36,7 @@ namespace RunningStringOnly5
         /// </summary>
         public double GetTBTextWidth(TextBlock MyTextBox, System.Windows.Window win)
         {
-            double pixelsPerDip = VisualTreeHelper.GetDpi(win).DpiScaleX * 96;
+            double pixelsPerDip = VisualTreeHelper.GetDpi(win).PixelsPerDip;
             FormattedText ft = new FormattedText(MyTextBox.Text,
                                              System.Globalization.CultureInfo.GetCultureInfo("en-us"),
                                              FlowDirection.LeftToRight,

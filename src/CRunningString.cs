@@ -56,9 +56,8 @@ namespace RunningStringOnly5
                 {
                     // Заменитель TextTrimming = "None"
                     tbSource.AppendText("  ");
-                    // A Correct greater than or equal to Timing gives a zero or negative delay;
-                    // Task.Delay throws below -1.
-                    await Task.Delay(cset.Timing - cset.Correct);
+                    // A Correct greater than or equal to Timing gives no delay at all.
+                    await Task.Delay(Math.Max(0, cset.Timing - cset.Correct));
                 }
 
             // The stop flag is not checked during the tail, so it always runs to the end.

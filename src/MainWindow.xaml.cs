@@ -28,8 +28,8 @@ namespace RunningStringOnly5
             // configure execution indicator and options
             CSettings csettings = (CSettings)this.Resources["keySettings"];
             // These starting values must agree with the finish of the launch handlers, which set
-            // BPause true and BStop false again. Timing and Runcount are bound two-way to SL_Speed
-            // and SL_NumCount.
+            // BPause true and BStop false again. Timing, Correct and Runcount are bound two-way to
+            // SL_Speed, SL_Correct and SL_NumCount.
             csettings.BPause = true;
             csettings.BStop = false;
             csettings.Timing = 100;
@@ -204,6 +204,8 @@ namespace RunningStringOnly5
             // after execution of RunString
             csettings.BRunning = false;
             csettings.BPause = true;
+            CCommon.BPAUSE = csettings.BPause;
+            PauseStartHeader();
             csettings.BStop = false;
         }
 
@@ -244,6 +246,8 @@ namespace RunningStringOnly5
             // after execution of RunString      
             csettings.BRunning = false;
             csettings.BPause = true;
+            CCommon.BPAUSE = csettings.BPause;
+            PauseStartHeader();
             csettings.BStop = false;
         }
 
@@ -352,6 +356,8 @@ namespace RunningStringOnly5
         {
             CSettings csettings = (CSettings)this.Resources["keySettings"];
             csettings.BPause = !csettings.BPause;
+            CCommon.BPAUSE = csettings.BPause;
+            PauseStartHeader();
 
             //  BClear follows the pause state.  
             if (csettings.BPause)
