@@ -131,7 +131,7 @@ namespace RunningStringOnly5
             FStretch = new ObservableCollection<FontStretch>
             {
                 FontStretches.Normal,
-                FontStretches.UltraExpanded,
+                FontStretches.Expanded,
                 FontStretches.Condensed,
                 FontStretches.ExtraCondensed,
                 FontStretches.UltraExpanded
