@@ -315,7 +315,7 @@ namespace RunningStringOnly5
         {
             AboutWindow wndAbout = new AboutWindow();
             wndAbout.Owner = this;
-            wndAbout.Show();
+            wndAbout.ShowDialog();
         }
 
         private void Command_HelpB_CanExecute(object sender, CanExecuteRoutedEventArgs e)
