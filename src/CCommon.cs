@@ -20,7 +20,7 @@ namespace RunningStringOnly5
         // True - если умолчательный статус программы -
         // движение
         public static bool BRUNNING = false;
-        // True - если не на паузе: пункт меню предлагает «Пауза»
+        // True - если поставлен на паузу
         public static bool BPAUSE = false;
 
         /// <summary>

@@ -90,13 +90,14 @@ namespace RunningStringOnly5
         }
 
         /// <summary>
-        /// BPAUSE true shows "Пауза" and false shows "Пуск".
+        /// BPause true shows "Пауза" and false shows "Пуск".
         /// </summary>
         private void PauseStartHeader()
         {
             // makes visible "Pause" in a header item of the main menu, if "Start" is visible. 
 
-            if (CCommon.BPAUSE)
+            CSettings csettings = (CSettings)this.Resources["keySettings"];
+            if (csettings.BPause)
                 MI_PauseStart.Header = "Пауза";
             else
                 MI_PauseStart.Header = "Пуск";
@@ -204,7 +205,6 @@ namespace RunningStringOnly5
             // after execution of RunString
             csettings.BRunning = false;
             csettings.BPause = true;
-            CCommon.BPAUSE = csettings.BPause;
             PauseStartHeader();
             csettings.BStop = false;
         }
@@ -246,7 +246,6 @@ namespace RunningStringOnly5
             // after execution of RunString      
             csettings.BRunning = false;
             csettings.BPause = true;
-            CCommon.BPAUSE = csettings.BPause;
             PauseStartHeader();
             csettings.BStop = false;
         }
@@ -356,7 +355,6 @@ namespace RunningStringOnly5
         {
             CSettings csettings = (CSettings)this.Resources["keySettings"];
             csettings.BPause = !csettings.BPause;
-            CCommon.BPAUSE = csettings.BPause;
             PauseStartHeader();
 
             //  BClear follows the pause state.  
