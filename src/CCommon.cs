@@ -13,7 +13,7 @@ namespace RunningStringOnly5
         // Константы по умолчаниию
         // Масштабы.. 100 - Это интервал между сдвигами на символе
         public static int CTIMING = 100;
-        // Количество пробелов в конце
+        // Число повторов
         public static int CRUNCOUNT = 2;
         // Делтальное тайминговое значение
         public static int CCORRECT = 15;

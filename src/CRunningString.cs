@@ -25,7 +25,7 @@ namespace RunningStringOnly5
                                          TextBox tbStatus, CSettings cset, Window window)
         {
             // Расставляем значения по умолчанию
-            if (cset.Timing == 0) { cset.Timing = 100; }
+            if (cset.Timing == 0) { cset.Timing = CCommon.CTIMING; }
 
             // Загоняем всю стоку
             tbSource.Clear();

@@ -32,8 +32,8 @@ namespace RunningStringOnly5
             // SL_Speed, SL_Correct and SL_NumCount.
             csettings.BPause = true;
             csettings.BStop = false;
-            csettings.Timing = 100;
-            csettings.Runcount = 2;
+            csettings.Timing = CCommon.CTIMING;
+            csettings.Runcount = CCommon.CRUNCOUNT;
             csettings.BClear = true;
             csettings.BRunning = false;
 
